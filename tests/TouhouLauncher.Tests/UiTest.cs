@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -26,7 +27,12 @@ namespace TouhouLauncher.Tests
         {
             Directory.CreateDirectory(Dir);
             Environment.CurrentDirectory = Dir;
-            Touhou_Launcher.Properties.Settings.Default.Reset();
+            var settings = Touhou_Launcher.Properties.Settings.Default;
+            foreach (SettingsProperty property in settings.Properties)
+            {
+                settings[property.Name] = Convert.ChangeType(property.DefaultValue, property.PropertyType);
+            }
+            settings.Save();
         }
 
         /// <summary>
