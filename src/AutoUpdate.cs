@@ -65,13 +65,15 @@ namespace Touhou_Launcher
         /// </summary>
         private void UpdateExec(WebClient wc)
         {
-            wc.DownloadFile(UPDATE_FILE_URL + FILENAME, FILENAME);
+            // 作業フォルダではなく.exeのあるフォルダにダウンロードして解凍する
+            var zipFile = Path.Combine(Application.StartupPath, FILENAME);
+            wc.DownloadFile(UPDATE_FILE_URL + FILENAME, zipFile);
 
             File.Move(Application.ExecutablePath, Application.ExecutablePath + ".old");
 
-            if (File.Exists("取扱説明書.txt"))
+            if (File.Exists(Path.Combine(Application.StartupPath, "取扱説明書.txt")))
             {
-                File.Delete("取扱説明書.txt");
+                File.Delete(Path.Combine(Application.StartupPath, "取扱説明書.txt"));
             }
 
             if (File.Exists(Application.ExecutablePath + ".config"))
@@ -79,7 +81,20 @@ namespace Touhou_Launcher
                 File.Delete(Application.ExecutablePath + ".config");
             }
 
-            ZipFile.OpenRead(FILENAME).ExtractToDirectory(".\\");
+            try
+            {
+                using (var zip = ZipFile.OpenRead(zipFile))
+                {
+                    zip.ExtractToDirectory(Application.StartupPath);
+                }
+            }
+            catch
+            {
+                // 解凍に失敗した時は元の.exeに戻す
+                File.Delete(Application.ExecutablePath);
+                File.Move(Application.ExecutablePath + ".old", Application.ExecutablePath);
+                throw;
+            }
 
             MessageBox.Show("アップデートが完了しました。\nプログラムを再起動してください。", "情報");
         }
@@ -91,9 +106,9 @@ namespace Touhou_Launcher
                 File.Delete(Application.ExecutablePath + ".old");
             }
 
-            if (File.Exists(FILENAME))
+            if (File.Exists(Path.Combine(Application.StartupPath, FILENAME)))
             {
-                File.Delete(FILENAME);
+                File.Delete(Path.Combine(Application.StartupPath, FILENAME));
             }
         }
 

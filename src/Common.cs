@@ -595,7 +595,8 @@ namespace Touhou_Launcher
             {
                 line = sReader.ReadLine();
 
-                if (line != null)
+                // 空行など項目が3つに満たない行は読み飛ばす
+                if (line != null && line.Split(new char[] { ',' }).Length >= 3)
                 {
                     var exToolPath = new ExToolPath();
                     int.TryParse(line.Split(new char[] { ',' })[0], out exToolPath.exToolId);
@@ -612,33 +613,27 @@ namespace Touhou_Launcher
 
         public void DirectoryCopy(string sourceDirName, string destDirName)
         {
-            try
+            // コピー先のディレクトリがなければ作成する
+            if (!Directory.Exists(destDirName))
             {
-                // コピー先のディレクトリがなければ作成する
-                if (!Directory.Exists(destDirName))
-                {
-                    Directory.CreateDirectory(destDirName);
-                    // 属性もコピー
-                    File.SetAttributes(destDirName, File.GetAttributes(sourceDirName));
-                }
-
-                // コピー元のファイルを取得
-                string[] destFiles = Directory.GetFiles(sourceDirName);
-
-                // ファイルのコピー
-                foreach (string file in destFiles)
-                {
-                    File.Copy(file, Path.Combine(destDirName, Path.GetFileName(file)), true);
-                }
-
-                // ディレクトリのコピー（再帰を使用）
-                foreach (string folder in Directory.GetDirectories(sourceDirName))
-                {
-                    DirectoryCopy(folder, Path.Combine(destDirName, Path.GetFileName(folder)));
-                }
+                Directory.CreateDirectory(destDirName);
+                // 属性もコピー
+                File.SetAttributes(destDirName, File.GetAttributes(sourceDirName));
             }
-            catch
+
+            // コピー元のファイルを取得
+            string[] destFiles = Directory.GetFiles(sourceDirName);
+
+            // ファイルのコピー
+            foreach (string file in destFiles)
             {
+                File.Copy(file, Path.Combine(destDirName, Path.GetFileName(file)), true);
+            }
+
+            // ディレクトリのコピー（再帰を使用）
+            foreach (string folder in Directory.GetDirectories(sourceDirName))
+            {
+                DirectoryCopy(folder, Path.Combine(destDirName, Path.GetFileName(folder)));
             }
         }
     }

@@ -112,7 +112,8 @@ namespace Touhou_Launcher
             {
                 line = sReader.ReadLine();
 
-                if (line != null)
+                // 空行など項目が3つに満たない行は読み飛ばす
+                if (line != null && line.Split(new char[] { ',' }).Length >= 3)
                 {
                     // 行を追加
                     this.dgvExToolList.Rows.Add();

@@ -131,15 +131,29 @@ namespace Touhou_Launcher
                 return;
             }
 
+            Exception error = null;
             using (var processing = new Processing(this, "バックアップ中です…"))
             {
-                // 処理中ダイアログが表示されてから別スレッドでコピーし、終わったら閉じる
+                // 処理中ダイアログが表示されてから別スレッドでコピーし、終わったら(失敗しても)閉じる
                 processing.Shown += (s, ev) => Task.Run(() =>
                 {
-                    common.DirectoryCopy(thAppData, Common.BACKUP_DIR);
+                    try
+                    {
+                        common.DirectoryCopy(thAppData, Common.BACKUP_DIR);
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex;
+                    }
                     processing.BeginInvoke((MethodInvoker)processing.Close);
                 });
                 processing.ShowDialog(this);
+            }
+
+            if (error != null)
+            {
+                MessageBox.Show("バックアップに失敗しました。\n" + error.Message, "エラー");
+                return;
             }
 
             MessageBox.Show("バックアップが完了しました。", "お知らせ");

@@ -56,10 +56,12 @@ namespace Touhou_Launcher
         /// </summary>
         private void GetPath(ref string path)
         {
-            var fbd = new FolderBrowserDialog();
-            if (fbd.ShowDialog() == DialogResult.OK)
+            using (var fbd = new FolderBrowserDialog())
             {
-                path = fbd.SelectedPath;
+                if (fbd.ShowDialog() == DialogResult.OK)
+                {
+                    path = fbd.SelectedPath;
+                }
             }
         }
 

@@ -61,7 +61,7 @@ namespace TouhouLauncher.Tests
                 File.WriteAllText(Path.Combine(served, "update/version"), "v2.02");
                 new AutoUpdate().UpdateCheck();
                 Assert.Equal(new[] { "最新バージョンがあります。\nアップデートしますか？" }, Messages);
-                Assert.False(File.Exists("TouhouLauncher.zip"));
+                Assert.False(File.Exists(Path.Combine(Application.StartupPath, "TouhouLauncher.zip")));
 
                 WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + FreePort());
                 new AutoUpdate().UpdateCheck();
@@ -75,11 +75,22 @@ namespace TouhouLauncher.Tests
         }
 
         [Fact]
-        public void CleanRemovesTheDownloadedZip()
+        public void CleanRemovesTheDownloadedZipFromTheProgramsFolder()
         {
+            // The program's folder (here the test host's) is not the current folder.
+            var zip = Path.Combine(Application.StartupPath, "TouhouLauncher.zip");
+            File.WriteAllText(zip, "");
             File.WriteAllText("TouhouLauncher.zip", "");
-            new AutoUpdate().Clean();
-            Assert.False(File.Exists("TouhouLauncher.zip"));
+            try
+            {
+                new AutoUpdate().Clean();
+                Assert.False(File.Exists(zip));
+                Assert.True(File.Exists("TouhouLauncher.zip"));
+            }
+            finally
+            {
+                File.Delete(zip);
+            }
         }
     }
 }

@@ -90,9 +90,16 @@ namespace TouhouLauncher.Tests
             var save = Path.Combine(Dir, "AppData/Roaming/ShanghaiAlice/th08/replay");
             Directory.CreateDirectory(save);
             File.WriteAllText(Path.Combine(save, "th8_01.rpy"), "replay");
+            // A running game holds its file locked: the copy fails, and says so.
+            using (File.Open(Path.Combine(save, "th8_01.rpy"), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Find<Button>(main, "btnBackup").PerformClick();
+            }
             Find<Button>(main, "btnBackup").PerformClick();
 
-            Assert.Equal(new[] { "バックアップするセーブデータがありません。", "バックアップが完了しました。" }, Messages);
+            Assert.Equal("バックアップするセーブデータがありません。", Messages[0]);
+            Assert.StartsWith("バックアップに失敗しました。", Messages[1]);
+            Assert.Equal("バックアップが完了しました。", Messages[2]);
             Assert.Equal("replay", File.ReadAllText("Backup/th08/replay/th8_01.rpy"));
             Assert.All(main.Controls.Cast<Control>(), c => Assert.True(c.Enabled));
         }
