@@ -622,10 +622,10 @@ namespace Touhou_Launcher
             }
 
             // コピー元のファイルを取得
-            string[] destFiles = Directory.GetFiles(sourceDirName);
+            string[] sourceFiles = Directory.GetFiles(sourceDirName);
 
             // ファイルのコピー
-            foreach (string file in destFiles)
+            foreach (string file in sourceFiles)
             {
                 File.Copy(file, Path.Combine(destDirName, Path.GetFileName(file)), true);
             }
