@@ -16,6 +16,9 @@ namespace Touhou_Launcher
 
         private const string FILENAME = @"TouhouLauncher.zip";
 
+        // 作業フォルダではなく.exeのあるフォルダにダウンロードして解凍する
+        private static string ZipFilePath => Path.Combine(Application.StartupPath, FILENAME);
+
         #endregion "Member"
 
         #region Methodes(Public)
@@ -65,9 +68,7 @@ namespace Touhou_Launcher
         /// </summary>
         private void UpdateExec(WebClient wc)
         {
-            // 作業フォルダではなく.exeのあるフォルダにダウンロードして解凍する
-            var zipFile = Path.Combine(Application.StartupPath, FILENAME);
-            wc.DownloadFile(UPDATE_FILE_URL + FILENAME, zipFile);
+            wc.DownloadFile(UPDATE_FILE_URL + FILENAME, ZipFilePath);
 
             File.Move(Application.ExecutablePath, Application.ExecutablePath + ".old");
 
@@ -83,7 +84,7 @@ namespace Touhou_Launcher
 
             try
             {
-                using (var zip = ZipFile.OpenRead(zipFile))
+                using (var zip = ZipFile.OpenRead(ZipFilePath))
                 {
                     zip.ExtractToDirectory(Application.StartupPath);
                 }
@@ -106,9 +107,9 @@ namespace Touhou_Launcher
                 File.Delete(Application.ExecutablePath + ".old");
             }
 
-            if (File.Exists(Path.Combine(Application.StartupPath, FILENAME)))
+            if (File.Exists(ZipFilePath))
             {
-                File.Delete(Path.Combine(Application.StartupPath, FILENAME));
+                File.Delete(ZipFilePath);
             }
         }
 
